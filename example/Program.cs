@@ -1,12 +1,14 @@
 namespace ErpEntityLibrary.Example
 {
     using System;
+    using System.Data.Entity.Validation;
     using System.IO;
     using System.Linq;
 
     /// <summary>
     /// Creates a SQLite database from the schema, saves a bank, one of its accounts and two
-    /// movements through the context, and prints what a new context reads back.
+    /// movements through the context, and prints what a new context reads back. Then shows a cash
+    /// voucher refused by its register's lock date and a validation message.
     /// </summary>
     public static class Program
     {
@@ -41,6 +43,34 @@ namespace ErpEntityLibrary.Example
                 foreach (var hareket in db.BankaHareketleri.OrderBy(h => h.Tarih).ToList())
                     Console.WriteLine("Hareket " + hareket.ID + ": " + hareket.Tarih.Value.ToString("yyyy-MM-dd") + " " + hareket.Aciklama
                         + " borç " + hareket.Borc + " alacak " + hareket.Alacak + " (hesap " + hareket.BankaId + ")");
+            }
+
+            using (var db = new Erp_EntitiyEntities())
+            {
+                var kasa = db.KasaKartlari.Add(new KasaKarti { KilitTarihi = new DateTime(2026, 3, 31) });
+                db.SaveChanges();
+                db.KasaFisleri.Add(new KasaFisi { KasaId = kasa.ID, Tarih = new DateTime(2026, 3, 15) });
+                try
+                {
+                    db.SaveChanges();
+                }
+                catch (KasaGecmisiKilitliException ex)
+                {
+                    Console.WriteLine("Kasa fişi reddedildi: " + ex.Message);
+                }
+            }
+
+            using (var db = new Erp_EntitiyEntities())
+            {
+                db.Bankalar.Add(new Bankalar { Kodu = new string('B', 60), Adi = "Kodu uzun banka" });
+                try
+                {
+                    db.SaveChanges();
+                }
+                catch (DbEntityValidationException ex)
+                {
+                    Console.WriteLine(ex.Message);
+                }
             }
         }
     }
