@@ -20,19 +20,20 @@ namespace ErpEntityLibrary.Tests
             Assert.Equal(18, tipler.Count);
 
             var kayitlar = new Dictionary<Type, object>();
+            object AnahtarDegeri(Type tip) => Anahtar(kayitlar[tip]).GetValue(kayitlar[tip]);
             using (var db = new Erp_EntitiyEntities())
             {
                 foreach (var tip in tipler)
                     db.Set(tip).Add(kayitlar[tip] = Doldur(Activator.CreateInstance(tip), 1));
                 db.SaveChanges();
             }
-            Assert.All(kayitlar.Values, k => Assert.True(Convert.ToInt64(Anahtar(k).GetValue(k)) > 0));
+            Assert.All(tipler, tip => Assert.True(Convert.ToInt64(AnahtarDegeri(tip)) > 0));
 
             using (var db = new Erp_EntitiyEntities())
             {
                 foreach (var tip in tipler)
                 {
-                    var okunan = db.Set(tip).Find(Anahtar(kayitlar[tip]).GetValue(kayitlar[tip]));
+                    var okunan = db.Set(tip).Find(AnahtarDegeri(tip));
                     AyniDegerler(kayitlar[tip], okunan);
                     Doldur(okunan, 2);
                     kayitlar[tip] = okunan;
@@ -46,7 +47,7 @@ namespace ErpEntityLibrary.Tests
                 Assert.Equal("Kodu-ş2", db.BayiCarileri.Where(b => b.SenkronBatchId == batch).Select(b => b.Kodu).Single());
                 foreach (var tip in tipler)
                 {
-                    var okunan = db.Set(tip).Find(Anahtar(kayitlar[tip]).GetValue(kayitlar[tip]));
+                    var okunan = db.Set(tip).Find(AnahtarDegeri(tip));
                     AyniDegerler(kayitlar[tip], okunan);
                     db.Set(tip).Remove(okunan);
                 }
@@ -54,7 +55,7 @@ namespace ErpEntityLibrary.Tests
             }
 
             using (var db = new Erp_EntitiyEntities())
-                Assert.All(tipler, tip => Assert.Null(db.Set(tip).Find(Anahtar(kayitlar[tip]).GetValue(kayitlar[tip]))));
+                Assert.All(tipler, tip => Assert.Null(db.Set(tip).Find(AnahtarDegeri(tip))));
         }
 
         private static System.Reflection.PropertyInfo Anahtar(object varlik)
