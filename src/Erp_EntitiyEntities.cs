@@ -954,11 +954,11 @@ namespace ErpEntityLibrary
                     continue;
                 }
 
-                // For a deletion, the date and register read are the ones on the in-memory entity
-                // being removed.
+                // For a deletion, the date and register read are the stored ones, so edits made in
+                // memory before the removal can't take a locked voucher out of the lock.
                 if (belge.State == System.Data.Entity.EntityState.Deleted)
                 {
-                    KasaFisiTarihKilitliMi(belge.Entity.KasaId, belge.Entity.Tarih, kilitCache);
+                    KasaFisiTarihKilitliMi(belge.Property(e => e.KasaId).OriginalValue, belge.Property(e => e.Tarih).OriginalValue, kilitCache);
                     continue;
                 }
 

@@ -107,6 +107,15 @@ namespace ErpEntityLibrary.Tests
                 Assert.Throws<KasaGecmisiKilitliException>(() => db.SaveChanges());
             }
             using (var db = new Erp_EntitiyEntities())
+            {
+                // Moved out of the lock in memory before removal: the stored register and date decide.
+                var yuklenen = db.KasaFisleri.Find(fis);
+                yuklenen.KasaId = 2;
+                yuklenen.Tarih = Kilit.AddDays(1);
+                db.KasaFisleri.Remove(yuklenen);
+                Assert.Throws<KasaGecmisiKilitliException>(() => db.SaveChanges());
+            }
+            using (var db = new Erp_EntitiyEntities())
                 Assert.NotNull(db.KasaFisleri.Find(fis));
         }
 
